@@ -577,4 +577,6 @@ public static class CommandNames
         "Dividir automáticamente por cortes",
         "カットで自動分割"
     );
+
+    public static string RemoveElement => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Remove Element", "요소 제거", "移除元素", "Quitar elemento", "要素を除外");
 }

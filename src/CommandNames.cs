@@ -12,7 +12,6 @@ public static class CommandNames
     /// new entry must keep that order, or a language will show another language's text.
     /// </summary>
     public static string AddElement => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Add Element", "요소 추가", "添加元素", "Agregar elemento", "要素を追加");
-    public static string RemoveElement => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Remove Element", "요소 제거", "移除元素", "Quitar elemento", "要素を除外");
     public static string CutElement => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Cut Element", "요소 잘라내기", "剪切元素", "Cortar elemento", "要素を切り取り");
     public static string DeleteElement => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Delete Element", "요소 삭제", "删除元素", "Eliminar elemento", "要素を削除");
     public static string PasteElement => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Paste Element", "요소 붙여넣기", "粘贴元素", "Pegar elemento", "要素を貼り付け");

@@ -170,4 +170,24 @@ public static class ExtensionsStrings
     /// switching between the two must reorder its arguments to match.
     /// </summary>
     public static string PackageUsesMissingApis => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("It uses {0} APIs that Galvolia {1} lacks, such as {2}.", "Galvolia {1}에 없는 API {0}개를 사용합니다(예: {2}).", "它使用了 Galvolia {1} 中没有的 {0} 个 API，例如 {2}。", "Usa {0} API que Galvolia {1} no tiene, como {2}.", "Galvolia {1} にない API を {0} 個使っています（{2} など）。");
+
+    /// <summary>
+    /// No logo image available
+    /// </summary>
+    public static string NoLogoImageAvailable => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("No logo image available", "사용 가능한 로고 이미지가 없습니다", "没有可用的徽标图像", "No hay imagen de logotipo disponible", "ロゴ画像がありません");
+
+    /// <summary>
+    /// Screenshots
+    /// </summary>
+    public static string Package_Screenshots => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Screenshots", "스크린샷", "截图", "Capturas de pantalla", "スクリーンショット");
+
+    /// <summary>
+    /// Description
+    /// </summary>
+    public static string Description => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Description", "설명", "描述", "Descripción", "説明");
+
+    /// <summary>
+    /// Free
+    /// </summary>
+    public static string Free => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Free", "무료", "免费", "Gratis", "無料");
 }

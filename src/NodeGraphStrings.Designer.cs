@@ -2525,4 +2525,12 @@ public static class NodeGraphStrings
     {
         get { return Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The template could not be loaded", "템플릿을 불러올 수 없습니다", "无法加载模板", "No se pudo cargar la plantilla", "テンプレートを読み込めませんでした"); }
     }
+
+    public static string Shapes => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Shapes", "도형", "形状", "Formas", "図形");
+
+    /// <summary>
+    /// Unlike most entries, this is a full sentence ending in a full stop in every language, so it
+    /// reads as a message rather than a label.
+    /// </summary>
+    public static string Scene_CircularReference => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The scene refers to itself, so it cannot be drawn here.", "장면이 자기 자신을 참조하므로 여기에 그릴 수 없습니다.", "场景引用了自身，因此无法在此处绘制。", "La escena se hace referencia a sí misma, por lo que no se puede dibujar aquí.", "シーンが自分自身を参照しているため、ここでは描画できません。");
 }

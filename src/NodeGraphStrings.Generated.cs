@@ -16,7 +16,6 @@ public static class NodeGraphStrings
     public static string GraphInputs => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Graph inputs", "그래프 입력", "节点图输入", "Entradas del grafo", "グラフ入力");
     public static string GraphOutput => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Graph output", "그래프 출력", "节点图输出", "Salida del grafo", "グラフ出力");
     public static string EffectInput => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Effect input", "효과 입력", "效果输入", "Entrada de efecto", "エフェクト入力");
-    public static string Shapes => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Shapes", "도형", "形状", "Formas", "図形");
     public static string Groups => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Groups", "그룹", "分组", "Grupos", "グループ");
     public static string GroupInputs => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Group inputs", "그룹 입력", "分组输入", "Entradas de grupo", "グループ入力");
     public static string GroupOutputs => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Group outputs", "그룹 출력", "分组输出", "Salidas de grupo", "グループ出力");
@@ -230,11 +229,6 @@ public static class NodeGraphStrings
     public static string Port_CharacterImage => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Character Image", "캐릭터 이미지", "角色图像", "Imagen del personaje", "キャラクター画像");
     public static string Port_Orientation => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Orientation", "방향", "方向", "Orientación", "向き");
     public static string Port_Quality => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Quality", "품질", "质量", "Calidad", "品質");
-    /// <summary>
-    /// Unlike most entries, this is a full sentence ending in a full stop in every language, so it
-    /// reads as a message rather than a label.
-    /// </summary>
-    public static string Scene_CircularReference => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The scene refers to itself, so it cannot be drawn here.", "장면이 자기 자신을 참조하므로 여기에 그릴 수 없습니다.", "场景引用了自身，因此无法在此处绘制。", "La escena se hace referencia a sí misma, por lo que no se puede dibujar aquí.", "シーンが自分自身を参照しているため、ここでは描画できません。");
     /// <summary>
     /// This is the label for confirming a cancel, while Generative_Canceled reports that a cancel
     /// has already happened. In Japanese both read "キャンセル…", so they differ only by the ending.

@@ -475,4 +475,15 @@ public static partial class Strings
         "丢弃部分结果",
         "Descartar resultado parcial",
         "途中結果を破棄");
+    /// <summary>
+    /// This text says the result is already paid for and can be recovered, so the user is not told
+    /// to run the operation again.
+    /// </summary>
+    public static string AiSubtitle_CompletedResultAvailable => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "処理中に入力元または字幕が変更されましたが、課金済みのAI結果は完了しています。内容を確認し、準備ができたら復旧可能な結果を適用してください。");
+
+    /// <summary>
+    /// This is the reference for argument order. English, Korean, Chinese, Spanish and Japanese
+    /// each have a distinct text here.
+    /// </summary>
+    public static string Materials => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Materials", "소재", "素材", "Materiales", "素材");
 }

@@ -282,38 +282,6 @@ public static partial class Strings
         "The remote could not be reached. Check your network connection and try again.",
         "リモートに接続できませんでした。ネットワーク接続を確認して再試行してください。");
 
-    public static string VersionControl_StaleLockGuidance => GetString_1042_2052_10_17(
-        "A stale Git repository lock is blocking version control operations.",
-        "A stale Git repository lock is blocking version control operations.",
-        "A stale Git repository lock is blocking version control operations.",
-        "A stale Git repository lock is blocking version control operations.",
-        "古い Git リポジトリロックにより、バージョン管理操作が妨げられています。");
-
-    public static string VersionControl_RemoveStaleLock => GetString_1042_2052_10_17(
-        "Remove Stale Lock",
-        "Remove Stale Lock",
-        "Remove Stale Lock",
-        "Remove Stale Lock",
-        "古いロックを削除");
-
-    /// <summary>
-    /// The text states a fixed age of more than 10 minutes and the absence of a running Galvolia Git
-    /// process. The wording has to change if the staleness check uses different conditions.
-    /// </summary>
-    public static string VersionControl_StaleLockConfirmation => GetString_1042_2052_10_17(
-        "Git left a repository lock more than 10 minutes ago, and Galvolia has no active Git process. Remove the stale lock?",
-        "Git left a repository lock more than 10 minutes ago, and Galvolia has no active Git process. Remove the stale lock?",
-        "Git left a repository lock more than 10 minutes ago, and Galvolia has no active Git process. Remove the stale lock?",
-        "Git left a repository lock more than 10 minutes ago, and Galvolia has no active Git process. Remove the stale lock?",
-        "Git のリポジトリロックが作成から 10 分以上経過しており、Galvolia が実行中の Git プロセスはありません。この古いロックを削除しますか？");
-
-    public static string VersionControl_StaleLockRemoved => GetString_1042_2052_10_17(
-        "The stale Git repository lock was removed. Retry the version control operation.",
-        "The stale Git repository lock was removed. Retry the version control operation.",
-        "The stale Git repository lock was removed. Retry the version control operation.",
-        "The stale Git repository lock was removed. Retry the version control operation.",
-        "古い Git リポジトリロックを削除しました。バージョン管理操作を再試行してください。");
-
     /// <summary>
     /// {0} takes the lock file to delete by hand, such as its path. This text is for the case where
     /// the lock cannot be removed automatically on the current filesystem, and it asks the user to
@@ -684,39 +652,4 @@ public static partial class Strings
         "Search engine",
         "検索エンジン");
 
-    /// <summary>
-    /// This label describes a setting that sends typed terms off the device, so its wording tells
-    /// the user what leaves the machine.
-    /// </summary>
-    public static string BrowserRemoteSuggestions => GetString_1042_2052_10_17(
-        "Send typed search terms to retrieve suggestions",
-        "Send typed search terms to retrieve suggestions",
-        "Send typed search terms to retrieve suggestions",
-        "Send typed search terms to retrieve suggestions",
-        "入力した検索語を送信して候補を取得する");
-
-    public static string BrowserRecordDownloads => GetString_1042_2052_10_17(
-        "Keep download history",
-        "Keep download history",
-        "Keep download history",
-        "Keep download history",
-        "ダウンロード履歴を記録する");
-
-    public static string BrowserClearHistory => GetString_1042_2052_10_17(
-        "Clear local history",
-        "Clear local history",
-        "Clear local history",
-        "Clear local history",
-        "ローカル履歴を削除");
-
-    /// <summary>
-    /// Describes the effect of BrowserClearHistory: it affects all tabs, and downloaded files and
-    /// bookmarks are kept.
-    /// </summary>
-    public static string BrowserHistoryDescription => GetString_1042_2052_10_17(
-        "Clears address suggestions and download records in all tabs. Files and bookmarks are kept.",
-        "Clears address suggestions and download records in all tabs. Files and bookmarks are kept.",
-        "Clears address suggestions and download records in all tabs. Files and bookmarks are kept.",
-        "Clears address suggestions and download records in all tabs. Files and bookmarks are kept.",
-        "全タブのアドレス補完履歴とダウンロード履歴を削除します。ファイルとブックマークは残ります。");
 }

@@ -555,33 +555,5 @@ namespace Galvolia.Language {
         public static string VersionControl_TimeHoursAgoFormat {
             get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("{0} hours ago", "{0} hours ago", "{0} hours ago", "{0} hours ago", "{0}時間前");
         }
-
-        /// <summary>
-        ///   1日前 に類似した日本語化されたローカライズされた文字列を検索します。
-        /// </summary>
-        public static string VersionControl_TimeDayAgo {
-            get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("1 day ago", "1 day ago", "1 day ago", "1 day ago", "1日前");
-        }
-
-        /// <summary>
-        ///   {0}日前 に類似した日本語化されたローカライズされた文字列を検索します。
-        /// </summary>
-        public static string VersionControl_TimeDaysAgoFormat {
-            get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("{0} days ago", "{0} days ago", "{0} days ago", "{0} days ago", "{0}日前");
-        }
-
-        /// <summary>
-        ///   ブランチ名 に類似した日本語化されたローカライズされた文字列を検索します。
-        /// </summary>
-        public static string VersionControl_BranchName {
-            get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Branch name", "Branch name", "Branch name", "Branch name", "ブランチ名");
-        }
-
-        /// <summary>
-        ///   新しいブランチに復元 に類似した日本語化されたローカライズされた文字列を検索します。
-        /// </summary>
-        public static string VersionControl_CreateBranchTitle {
-            get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Restore to a New Branch", "Restore to a New Branch", "Restore to a New Branch", "Restore to a New Branch", "新しいブランチに復元");
-        }
     }
 }

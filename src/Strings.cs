@@ -831,4 +831,114 @@ public static partial class Strings
             return global::Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Detected language: {0}", "감지된 언어: {0}", "检测到的语言：{0}", "Idioma detectado: {0}", "検出された言語: {0}");
         }
     }
+
+    public static string AiBackgroundTransparent
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Transparent", "Transparent", "Transparent", "Transparent", "透過");
+    }
+
+    public static string AiGenerateAudio
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Generate audio", "Generate audio", "Generate audio", "Generate audio", "音声を生成する");
+    }
+
+    public static string AiGenerate
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Generate", "Generate", "Generate", "Generate", "生成");
+    }
+
+    public static string AiGenerating
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Generating...", "Generating...", "Generating...", "Generating...", "生成中...");
+    }
+
+    public static string AiAddToScene
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Add to scene", "Add to scene", "Add to scene", "Add to scene", "シーンに追加");
+    }
+
+    public static string AiSaveToFile
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Save to file", "Save to file", "Save to file", "Save to file", "ファイルに保存");
+    }
+
+    public static string AiMonthlyUsage
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Monthly usage: {0}%", "Monthly usage: {0}%", "Monthly usage: {0}%", "Monthly usage: {0}%", "今月の使用量: {0}%");
+    }
+
+    public static string AiMonthlyUsageRemaining
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("{0}% of this month's allowance remaining", "{0}% of this month's allowance remaining", "{0}% of this month's allowance remaining", "{0}% of this month's allowance remaining", "今月の利用枠はあと{0}%です");
+    }
+
+    public static string AiAdditionalCredits
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Purchased credits: {0}", "Purchased credits: {0}", "Purchased credits: {0}", "Purchased credits: {0}", "購入済みクレジット: {0}");
+    }
+
+    public static string AiAdditionalCreditDebt
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("A refund or dispute reversed credits you had already spent. Your next credit purchase covers this first.", "A refund or dispute reversed credits you had already spent. Your next credit purchase covers this first.", "A refund or dispute reversed credits you had already spent. Your next credit purchase covers this first.", "A refund or dispute reversed credits you had already spent. Your next credit purchase covers this first.", "返金または異議申立てにより、使用済みのクレジット分が未精算です。次のクレジット購入分が充当されます。");
+    }
+
+    public static string AiProRequired
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("An active Pro plan is required to use AI features.", "An active Pro plan is required to use AI features.", "An active Pro plan is required to use AI features.", "An active Pro plan is required to use AI features.", "AI 機能を利用するには有効な Pro プランが必要です。");
+    }
+
+    public static string AiJoinPro
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Join Pro", "Join Pro", "Join Pro", "Join Pro", "Pro に加入");
+    }
+
+    public static string AiUsageLimitExceeded
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("This request exceeds your remaining monthly allowance and additional credits. Top up additional credits to continue.", "This request exceeds your remaining monthly allowance and additional credits. Top up additional credits to continue.", "This request exceeds your remaining monthly allowance and additional credits. Top up additional credits to continue.", "This request exceeds your remaining monthly allowance and additional credits. Top up additional credits to continue.", "このリクエストに必要な使用量が、今月の残り利用枠と追加クレジットの合計を超えています。続行するには追加クレジットを購入してください。");
+    }
+
+    public static string AiFileTooLarge
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The selected file is too large. Choose a smaller file or transcribe a shorter scene range.", "The selected file is too large. Choose a smaller file or transcribe a shorter scene range.", "The selected file is too large. Choose a smaller file or transcribe a shorter scene range.", "The selected file is too large. Choose a smaller file or transcribe a shorter scene range.", "選択したファイルが大きすぎます。小さいファイルを選ぶか、短いシーン範囲を文字起こししてください。");
+    }
+
+    public static string AiProviderError
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The AI provider could not finish the request. Reserved usage was restored; you can safely retry.", "The AI provider could not finish the request. Reserved usage was restored; you can safely retry.", "The AI provider could not finish the request. Reserved usage was restored; you can safely retry.", "The AI provider could not finish the request. Reserved usage was restored; you can safely retry.", "AIプロバイダーが処理を完了できませんでした。確保した利用量は返却済みのため、安全に再実行できます。");
+    }
+
+    public static string AiAuthenticationRequired
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Sign in to use AI features.", "Sign in to use AI features.", "Sign in to use AI features.", "Sign in to use AI features.", "AI 機能を利用するにはサインインが必要です。");
+    }
+
+    public static string AiRequestInProgress
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The same request is still running on the server. Wait a moment and run it again — the result it produces will be used rather than paid for twice.", "The same request is still running on the server. Wait a moment and run it again — the result it produces will be used rather than paid for twice.", "The same request is still running on the server. Wait a moment and run it again — the result it produces will be used rather than paid for twice.", "The same request is still running on the server. Wait a moment and run it again — the result it produces will be used rather than paid for twice.", "同じリクエストがまだサーバーで処理中です。少し待ってからもう一度実行すると、その結果を受け取れます (二重に課金されません)。");
+    }
+
+    public static string AiRequestChanged
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The name this request was sent under belongs to a different request. Put the request back as it was to collect what it already paid for, or send it again as it is to start a new one.", "The name this request was sent under belongs to a different request. Put the request back as it was to collect what it already paid for, or send it again as it is to start a new one.", "The name this request was sent under belongs to a different request. Put the request back as it was to collect what it already paid for, or send it again as it is to start a new one.", "The name this request was sent under belongs to a different request. Put the request back as it was to collect what it already paid for, or send it again as it is to start a new one.", "この依頼を送った名前は、別の依頼のものです。内容を元に戻すと支払い済みの結果を取り戻せます。いまの内容のまま送り直すと、新しい依頼になります。");
+    }
+
+    public static string AiRequestWasDeleted
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("This request was deleted, so its result can no longer be recovered. Discard the partial result and run it again.", "This request was deleted, so its result can no longer be recovered. Discard the partial result and run it again.", "This request was deleted, so its result can no longer be recovered. Discard the partial result and run it again.", "This request was deleted, so its result can no longer be recovered. Discard the partial result and run it again.", "このリクエストは削除済みのため、結果を取り出せません。途中結果を破棄してから実行し直してください。");
+    }
+
+    public static string AiGenerateSubtitles
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Generate subtitles", "Generate subtitles", "Generate subtitles", "Generate subtitles", "字幕を生成");
+    }
+
+    public static string AiEditImage
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Edit image", "Edit image", "Edit image", "Edit image", "画像を編集");
+    }
+
+    public static string AiGenerateVideo
+    {
+        get => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Generate video", "Generate video", "Generate video", "Generate video", "動画を生成");
+    }
 }

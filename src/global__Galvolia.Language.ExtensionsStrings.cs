@@ -9,16 +9,6 @@ using System;
 public static class ExtensionsStrings
 {
     /// <summary>
-    /// No logo image available
-    /// </summary>
-    public static string NoLogoImageAvailable => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("No logo image available", "사용 가능한 로고 이미지가 없습니다", "没有可用的徽标图像", "No hay imagen de logotipo disponible", "ロゴ画像がありません");
-
-    /// <summary>
-    /// Screenshots
-    /// </summary>
-    public static string Package_Screenshots => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Screenshots", "스크린샷", "截图", "Capturas de pantalla", "スクリーンショット");
-
-    /// <summary>
     /// Install
     /// </summary>
     public static string Install => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Install", "설치", "安装", "Instalar", "インストール");
@@ -148,11 +138,6 @@ public static class ExtensionsStrings
     public static string PackageInstaller_SaveAndClose => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Save and close", "저장 후 닫기", "保存并关闭", "Guardar y cerrar", "保存して閉じる");
 
     /// <summary>
-    /// Description
-    /// </summary>
-    public static string Description => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Description", "설명", "描述", "Descripción", "説明");
-
-    /// <summary>
     /// May not work correctly when downgrading
     /// </summary>
     public static string May_not_work_correctly_when_downgrading => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("May not work correctly when downgrading", "다운그레이드 시 제대로 작동하지 않을 수 있습니다", "降级时可能无法正常工作", "Puede que no funcione correctamente al degradar la versión", "ダウングレードをする場合、正常に動作しない場合があります");
@@ -187,11 +172,6 @@ public static class ExtensionsStrings
     /// Uninstalling...
     /// </summary>
     public static string Uninstalling => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Uninstalling...", "제거 중...", "正在卸载...", "Desinstalando...", "アンインストール中...");
-
-    /// <summary>
-    /// Free
-    /// </summary>
-    public static string Free => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("Free", "무료", "免费", "Gratis", "無料");
 
     /// <summary>
     /// Remove from Library
