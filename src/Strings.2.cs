@@ -479,7 +479,7 @@ public static partial class Strings
     /// This text says the result is already paid for and can be recovered, so the user is not told
     /// to run the operation again.
     /// </summary>
-    public static string AiSubtitle_CompletedResultAvailable => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "処理中に入力元または字幕が変更されましたが、課金済みのAI結果は完了しています。内容を確認し、準備ができたら復旧可能な結果を適用してください。");
+    public static string AiSubtitle_CompletedResultAvailable => Aigamo.ResXGenerator.Helpers.GetString_1042_2052_10_17("The paid AI result is ready, but the source or captions changed while it was running. Review and apply the recoverable result when you are ready.", "처리 중에 원본 또는 자막이 변경되었지만, 이미 결제한 AI 결과가 준비되었습니다. 준비가 되면 복구 가능한 결과를 검토하고 적용하세요.", "已付费的 AI 结果已就绪，但处理期间源内容或字幕发生了更改。准备好后，请检查并应用可恢复的结果。", "El resultado de IA ya pagado está listo, pero el origen o los subtítulos cambiaron durante el proceso. Revisa y aplica el resultado recuperable cuando quieras.", "処理中に入力元または字幕が変更されましたが、課金済みのAI結果は完了しています。内容を確認し、準備ができたら復旧可能な結果を適用してください。");
 
     /// <summary>
     /// This is the reference for argument order. English, Korean, Chinese, Spanish and Japanese
