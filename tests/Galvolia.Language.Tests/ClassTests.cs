@@ -12,6 +12,10 @@ public class ClassTests
         Assert.Equal("開く", UiCulture.Read("ja-JP", () => Language.Strings.Open));
         Assert.Equal("Open", UiCulture.Read("fr-FR", () => Language.Strings.Open));
         Assert.Equal("Open", UiCulture.Read("en-US", () => Language.Strings.Open));
+
+        var english = UiCulture.Read("en-US", () => Language.Strings.AiSubtitle_CompletedResultAvailable);
+        foreach (var culture in new[] { "ko-KR", "zh-CN", "es-ES" })
+            Assert.NotEqual(english, UiCulture.Read(culture, () => Language.Strings.AiSubtitle_CompletedResultAvailable));
     }
 
     [Fact]
